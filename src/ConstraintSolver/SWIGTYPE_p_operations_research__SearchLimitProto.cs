@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Google.OrTools.ConstraintSolver {
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque native pointer; without Dispose or a finalizer this wrapper never frees the object.
+/// </summary>
+public class SWIGTYPE_p_operations_research__SearchLimitProto {
+  private HandleRef swigCPtr;
+
+  /// <summary>
+  /// futureUse is ignored; only the pointer is kept.
+  /// </summary>
+  internal SWIGTYPE_p_operations_research__SearchLimitProto(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_operations_research__SearchLimitProto() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_operations_research__SearchLimitProto obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
