@@ -132,7 +132,7 @@ internal static partial class operations_research_constraint_solverPINVOKE {
       for (int i = 0; i < Items.Count; ++i) if (Assigned[i] == -1) SetUnassigned(i);
     }
     public override void Accept(HandleRef visitor) {
-      NModelVisitor v = Req<NModelVisitor>(visitor, "visitor");
+      NModelVisitor v = Get<NModelVisitor>(visitor);
       if (v == null) return;
       v.Log.Add($"BeginVisitConstraint Pack");
       v.Log.Add($"VisitIntegerVariableArrayArgument vars {Items.Count}");

@@ -166,12 +166,12 @@ internal static partial class operations_research_constraint_solverPINVOKE {
     public override string ToString() => string.Join(", ", Vars.Select((v, i) =>
         $"{(Maximize[i] ? "Maximize" : "Minimize")}({v.Name()}, step = {Steps[i]}, best = {(Found ? BestValues[i].ToString() : "none")})"));
   }
-  private static IntPtr Objective(NSolver s, List<NIntVar> vars, List<bool> maximize, List<long> steps) {
-    if (s == null || vars == null || vars.Count == 0 || vars.Contains(null)) {
+  private static IntPtr Objective(NSolver s, List<NIntVar> vars, List<bool> maximize, List<long> steps, bool check = true) {
+    if (check && (s == null || vars == null || vars.Count == 0 || vars.Contains(null))) {
       SWIGPendingException.Set(new ArgumentNullException(s == null ? "solver" : "var"));
       return IntPtr.Zero;
     }
-    if (steps.Any(step => step <= 0)) {
+    if (check && steps.Any(step => step <= 0)) {
       SWIGPendingException.Set(new ArgumentException("the step must be positive"));
       return IntPtr.Zero;
     }
@@ -179,7 +179,7 @@ internal static partial class operations_research_constraint_solverPINVOKE {
         BestValues = maximize.Select(m => m ? long.MinValue : long.MaxValue).ToList() });
   }
   public static IntPtr new_OptimizeVar__SWIG_0(HandleRef solver, bool maximize, HandleRef var, long step) =>
-      Objective(Get<NSolver>(solver), new List<NIntVar> { Get<NIntVar>(var) }, new List<bool> { maximize }, new List<long> { step });
+      Objective(Get<NSolver>(solver), new List<NIntVar> { Get<NIntVar>(var) }, new List<bool> { maximize }, new List<long> { step }, false);
   // The directions have no managed constructor: a missing vector minimises every variable.
   public static IntPtr new_OptimizeVar__SWIG_1(HandleRef solver, HandleRef maximize, HandleRef vars, int n, long[] steps) {
     List<NIntVar> list = Vars(vars);

@@ -30,7 +30,9 @@ public class LocalSearchOperator : BaseObject {
   }
 
   public virtual bool MakeNextNeighbor(Assignment delta, Assignment deltadelta) {
-    return operations_research_constraint_solverPINVOKE.LocalSearchOperator_MakeNextNeighbor(swigCPtr, Assignment.getCPtr(delta), Assignment.getCPtr(deltadelta));
+    bool ret = operations_research_constraint_solverPINVOKE.LocalSearchOperator_MakeNextNeighbor(swigCPtr, Assignment.getCPtr(delta), Assignment.getCPtr(deltadelta));
+    if (operations_research_constraint_solverPINVOKE.SWIGPendingException.Pending) throw operations_research_constraint_solverPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public virtual void Start(Assignment assignment) {
