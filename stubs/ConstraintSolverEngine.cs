@@ -51,7 +51,6 @@ internal static partial class operations_research_constraint_solverPINVOKE {
     if (o == null) SWIGPendingException.Set(new ArgumentNullException(what));
     return o;
   }
-  internal static IntPtr Ptr(NObj o) => New(o);
 
   // ---- directors ----
   internal static void Connect(HandleRef self, Delegate[] slots, params string[] names) {
@@ -68,16 +67,15 @@ internal static partial class operations_research_constraint_solverPINVOKE {
     }
   }
   // A native virtual call: the connected C# override when there is one, else the base behaviour.
-  internal static T Virtual<T>(HandleRef self, string name, Func<T> baseCall, params object[] args) {
-    NObj o = Get<NObj>(self);
-    return o.Slots.ContainsKey(name) ? (T)Call(o, name, args) : baseCall();
-  }
-  internal static void Virtual(HandleRef self, string name, Action baseCall, params object[] args) {
-    NObj o = Get<NObj>(self);
-    if (o.Slots.ContainsKey(name)) Call(o, name, args); else baseCall();
-  }
   internal static T Virtual<T>(NObj o, string name, Func<T> baseCall, params object[] args) =>
       o.Slots.ContainsKey(name) ? (T)Call(o, name, args) : baseCall();
+  internal static void Virtual(NObj o, string name, Action baseCall, params object[] args) {
+    if (o.Slots.ContainsKey(name)) Call(o, name, args); else baseCall();
+  }
+  internal static T Virtual<T>(HandleRef self, string name, Func<T> baseCall, params object[] args) =>
+      Virtual(Get<NObj>(self), name, baseCall, args);
+  internal static void Virtual(HandleRef self, string name, Action baseCall, params object[] args) =>
+      Virtual(Get<NObj>(self), name, baseCall, args);
 
   // ---- constants ----
   // Tag names are derived from the entry point's name: ModelVisitor_kSumEqual_get gives "SumEqual".

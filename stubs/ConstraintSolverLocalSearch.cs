@@ -34,7 +34,7 @@ internal static partial class operations_research_constraint_solverPINVOKE {
     public List<bool> Active = new List<bool>(), OldActive = new List<bool>();
     public SortedSet<int> Changes = new SortedSet<int>();
     public int Size() => Vars.Count;
-    public IntPtr Var(long i) => Ptr(Vars[(int)i]);
+    public IntPtr Var(long i) => New(Vars[(int)i]);
     public long Value(long i) => Values[(int)i];
     public long OldValue(long i) => OldValues[(int)i];
     public long PrevValue(long i) => PrevValues[(int)i];
@@ -63,8 +63,8 @@ internal static partial class operations_research_constraint_solverPINVOKE {
     }
     public override bool HoldsDelta() => true;
     public bool SkipUnchanged(int index) => false;
-    public void OnStart() { }
-    public bool MakeOneNeighbor() => true;
+    public virtual void OnStart() { }
+    public virtual bool MakeOneNeighbor() => true;
     // Takes the values of the variables the assignment holds; then the operator's OnStart.
     public override void Start(HandleRef assignment) {
       NAssignment a = Get<NAssignment>(assignment);
@@ -120,20 +120,12 @@ internal static partial class operations_research_constraint_solverPINVOKE {
     }
     public int FragmentSize() => Fragment.Count;
     public override bool HasFragments() => true;
-    public new void OnStart() => Virtual(this, "InitFragments", InitFragments);
-    public new bool MakeOneNeighbor() {
+    public override void OnStart() => Virtual(this, "InitFragments", InitFragments);
+    public override bool MakeOneNeighbor() {
       Fragment.Clear();
       if (!Virtual<bool>(this, "NextFragment", NextFragment)) return false;
       foreach (int i in Fragment) Deactivate(i);
       return true;
-    }
-    public override void Start(HandleRef assignment) {
-      base.Start(assignment);
-      if (!Slots.ContainsKey("OnStart")) OnStart();
-    }
-    public override bool MakeNextNeighbor(HandleRef delta, HandleRef deltadelta) {
-      RevertChanges(false);
-      return MakeOneNeighbor() && ApplyChanges(delta, deltadelta);
     }
     public override string ToString() => "BaseLns";
   }
@@ -144,7 +136,7 @@ internal static partial class operations_research_constraint_solverPINVOKE {
     public List<int[]> Values = new List<int[]>();
     public List<bool> Active = new List<bool>();
     public int Size() => Vars.Count;
-    public IntPtr Var(long i) => Ptr(Vars[(int)i]);
+    public IntPtr Var(long i) => New(Vars[(int)i]);
     public void SetValue(long i, int n, int[] value) => Values[(int)i] = value.Take(n).ToArray();
     public bool Activated(long i) => Active[(int)i];
     public void Activate(long i) => Active[(int)i] = true;
@@ -200,7 +192,7 @@ internal static partial class operations_research_constraint_solverPINVOKE {
       }
     }
     public int Size() => Vars.Count;
-    public IntPtr Var(int i) => Ptr(Vars[i]);
+    public IntPtr Var(int i) => New(Vars[i]);
     public long Value(int i) => Values[i];
     public int Index(HandleRef var) => Vars.IndexOf(Get<NIntVar>(var));
     public void OnSynchronize(HandleRef delta) { }
@@ -212,7 +204,7 @@ internal static partial class operations_research_constraint_solverPINVOKE {
       for (int i = 0; i < Vars.Count; ++i) {
         if (from != null && from.Contains(Vars[i])) Values[i] = from.Elements[Vars[i]].Value;
       }
-      Virtual(new HandleRef(this, Ptr), "OnSynchronize", () => OnSynchronize(delta), delta.Handle);
+      Virtual(this, "OnSynchronize", () => OnSynchronize(delta), delta.Handle);
     }
     public override string ToString() => "IntVarLocalSearchFilter";
   }

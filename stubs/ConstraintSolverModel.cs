@@ -158,7 +158,7 @@ internal static partial class operations_research_constraint_solverPINVOKE {
   public static IntPtr new_ModelVisitor() => New(new NModelVisitor());
   public static IntPtr new_RoutingModelVisitor() => New(new NModelVisitor());
   private static void Visit(HandleRef self, string what, params object[] args) {
-    if (args.Length > 0 && args[0] is string name && name == null || args.Length > 0 && args[0] == null) {
+    if (args.Length > 0 && args[0] == null) {
       SWIGPendingException.Set(new ArgumentNullException("type_name"));
       return;
     }
@@ -169,7 +169,7 @@ internal static partial class operations_research_constraint_solverPINVOKE {
   internal class NModelCache : NObj {
     public Dictionary<string, IntPtr> Entries = new Dictionary<string, IntPtr>();
     public void Clear() => Entries.Clear();
-    public IntPtr solver() => Ptr(Solver);
+    public IntPtr solver() => New(Solver);
   }
   private static string Key(string kind, object[] args) => kind + "|" + string.Join("|", args.Select(a => a switch {
     HandleRef h when Get<NObj>(h) is NVector<NIntVar> v => string.Join(",", v.Items.Select(x => x.Ptr)),

@@ -20,7 +20,7 @@ internal static partial class operations_research_constraint_solverPINVOKE {
     public string Name() => HasName() ? base.Name : BaseName();
     public void SetName(string name) { base.Name = name ?? ""; }
     public bool HasName() => base.Name.Length > 0;
-    public IntPtr solver() => Ptr(Solver);
+    public IntPtr solver() => New(Solver);
     public override string ToString() => Name();
     public void FreezeQueue() { Solver.FrozenQueue++; }
     public void UnfreezeQueue() { Solver.FrozenQueue--; }

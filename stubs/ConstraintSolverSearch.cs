@@ -38,10 +38,9 @@ internal static partial class operations_research_constraint_solverPINVOKE {
     public virtual void Install() {
       if (!Solver.Monitors.Contains(this)) Solver.Monitors.Add(this);
     }
-    public IntPtr solver() => Ptr(Solver);
+    public IntPtr solver() => New(Solver);
     public override string ToString() => "SearchMonitor";
   }
-  private static NSolver Owner(HandleRef solver) => Req<NSolver>(solver, "solver");
   public static IntPtr new_SearchMonitor(HandleRef solver) => New(new NMonitor { Solver = Get<NSolver>(solver) });
 
   internal class NLimit : NMonitor {
@@ -65,9 +64,6 @@ internal static partial class operations_research_constraint_solverPINVOKE {
     public override void PeriodicCheck() => Check();
     public override void RefuteDecision(HandleRef d) => Check();
     public override string ToString() => $"SearchLimit(crossed = {Crossed})";
-  }
-  private static void Virtual(NObj o, string name, Action baseCall) {
-    if (o.Slots.ContainsKey(name)) Call(o, name); else baseCall();
   }
   public static IntPtr new_SearchLimit(HandleRef solver) => New(new NLimit { Solver = Get<NSolver>(solver) });
 
@@ -131,7 +127,7 @@ internal static partial class operations_research_constraint_solverPINVOKE {
   // A duration has no managed constructor: a missing one is no time limit.
   private static long Duration(HandleRef time) => time.Handle == IntPtr.Zero ? long.MaxValue : 0;
   public static IntPtr new_RegularLimit(HandleRef solver, HandleRef time, long branches, long failures, long solutions, bool smartTimeCheck, bool cumulative) {
-    NSolver s = Owner(solver);
+    NSolver s = Req<NSolver>(solver, "solver");
     if (s == null) return IntPtr.Zero;
     var limit = new NRegularLimit { Solver = s, SmartTimeCheck = smartTimeCheck, Cumulative = cumulative };
     limit.UpdateLimits(time, branches, failures, solutions);
@@ -146,7 +142,7 @@ internal static partial class operations_research_constraint_solverPINVOKE {
     public List<long> BestValues;
     public bool Found;
     public long Best() => BestValues[0];
-    public IntPtr Var() => Ptr(Vars[0]);
+    public IntPtr Var() => New(Vars[0]);
     private bool Better(int i, long value) => Maximize[i] ? value >= BestValues[i] + Steps[i] : value <= BestValues[i] - Steps[i];
     public override bool AcceptSolution() => !Found || Enumerable.Range(0, Vars.Count).Any(i => Better(i, Vars[i].Min));
     public override bool AtSolution() {
@@ -185,8 +181,8 @@ internal static partial class operations_research_constraint_solverPINVOKE {
     List<NIntVar> list = Vars(vars);
     return Objective(Get<NSolver>(solver), list?.ToList(), list?.Select(_ => false).ToList(), steps.ToList());
   }
-  public static IntPtr ObjectiveMonitor_ObjectiveVar(HandleRef self, int i) => Ptr(Get<NOptimizeVar>(self).Vars[i]);
-  public static IntPtr ObjectiveMonitor_MinimizationVar(HandleRef self, int i) => Ptr(Get<NOptimizeVar>(self).Vars[i]);
+  public static IntPtr ObjectiveMonitor_ObjectiveVar(HandleRef self, int i) => New(Get<NOptimizeVar>(self).Vars[i]);
+  public static IntPtr ObjectiveMonitor_MinimizationVar(HandleRef self, int i) => New(Get<NOptimizeVar>(self).Vars[i]);
   public static long ObjectiveMonitor_Step(HandleRef self, int i) => Get<NOptimizeVar>(self).Steps[i];
   public static bool ObjectiveMonitor_Maximize(HandleRef self, int i) => Get<NOptimizeVar>(self).Maximize[i];
   public static long ObjectiveMonitor_BestValue(HandleRef self, int i) => Get<NOptimizeVar>(self).BestValues[i];

@@ -259,7 +259,7 @@ internal static partial class operations_research_model_builderPINVOKE {
             cols[f[0]] = c = m.Vars.Count;
             m.Vars.Add(new Var { Name = f[0], Integer = integer });
           }
-          for (int k = 1; k + 1 < f.Length + 1 && k + 1 <= f.Length - 1; k += 2) {
+          for (int k = 1; k + 1 < f.Length; k += 2) {
             double value = Parse(f[k + 1]);
             if (f[k] == objective) m.Vars[c].Obj = value;
             else { m.Rows[rows[f[k]]].Vars.Add(c); m.Rows[rows[f[k]]].Coeffs.Add(value); }

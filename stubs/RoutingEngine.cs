@@ -60,13 +60,11 @@ internal static partial class operations_research_constraint_solverPINVOKE {
   public static int Int64Vector_size(HandleRef self) => Get<NVector<long>>(self).Items.Count;
   public static long Int64Vector_getitem(HandleRef self, int i) => Get<NVector<long>>(self).Items[i];
 
-  // A new iterator has no alternatives to visit.
+  // A new iterator has no alternatives to visit: nothing hands it a node.
   internal class NAlternativeNodeIterator : NObj {
     public bool UseSibling;
-    public List<int> Alternatives = new List<int>();
-    public int Position = -1;
-    public bool Next() => ++Position < Alternatives.Count;
-    public int GetValue() => Position >= 0 && Position < Alternatives.Count ? Alternatives[Position] : -1;
+    public bool Next() => false;
+    public int GetValue() => -1;
   }
   public static IntPtr new_AlternativeNodeIterator(bool useSibling) => New(new NAlternativeNodeIterator { UseSibling = useSibling });
   public static void delete_AlternativeNodeIterator(HandleRef self) => Free(self);
