@@ -154,9 +154,10 @@ internal static partial class operations_research_constraint_solverPINVOKE {
   // A model visitor records each visit as a line.
   internal class NModelVisitor : NObj {
     public List<string> Log = new List<string>();
+    public override string ToString() => Name;
   }
-  public static IntPtr new_ModelVisitor() => New(new NModelVisitor());
-  public static IntPtr new_RoutingModelVisitor() => New(new NModelVisitor());
+  public static IntPtr new_ModelVisitor() => New(new NModelVisitor { Name = "ModelVisitor" });
+  public static IntPtr new_RoutingModelVisitor() => New(new NModelVisitor { Name = "RoutingModelVisitor" });
   private static void Visit(HandleRef self, string what, params object[] args) {
     if (args.Length > 0 && args[0] == null) {
       SWIGPendingException.Set(new ArgumentNullException("type_name"));

@@ -218,6 +218,10 @@ internal static partial class operations_research_model_builderPINVOKE {
       if (!double.IsPositiveInfinity(x.Ub)) sb.AppendLine($" UP BND {name} {Num(x.Ub)}");
       else if (x.Integer) sb.AppendLine($" PL BND {name}");
     }
+    if (m.Rows.Any(r => r.Enforced)) sb.AppendLine("INDICATORS");
+    for (int r = 0; r < m.Rows.Count; ++r) {
+      if (m.Rows[r].Enforced) sb.AppendLine($" IF {RowName(m, r, obfuscate)} {VarName(m, m.Rows[r].Indicator, obfuscate)} {(m.Rows[r].IndicatorValue ? 1 : 0)}");
+    }
     sb.AppendLine("ENDATA");
     return sb.ToString();
   }
@@ -238,7 +242,7 @@ internal static partial class operations_research_model_builderPINVOKE {
         if (section == "NAME") m.Name = f.Length > 1 ? f[1] : "";
         else if (section == "OBJSENSE" && f.Length > 1) m.Maximize = f[1].ToUpperInvariant() == "MAX";
         else if (section == "ENDATA") return m;
-        else if (!new[] { "ROWS", "COLUMNS", "RHS", "RANGES", "BOUNDS", "OBJSENSE" }.Contains(section)) throw new FormatException(line);
+        else if (!new[] { "ROWS", "COLUMNS", "RHS", "RANGES", "BOUNDS", "OBJSENSE", "INDICATORS" }.Contains(section)) throw new FormatException(line);
         continue;
       }
       switch (section) {
@@ -295,6 +299,11 @@ internal static partial class operations_research_model_builderPINVOKE {
             default: throw new FormatException(line);
           }
           break;
+        case "INDICATORS":
+          if (f[0].ToUpperInvariant() != "IF") throw new FormatException(line);
+          Row enforced = m.Rows[rows[f[1]]];
+          (enforced.Enforced, enforced.Indicator, enforced.IndicatorValue) = (true, cols[f[2]], Parse(f[3]) == 1);
+          break;
         default: throw new FormatException(line);
       }
     }
@@ -313,7 +322,8 @@ internal static partial class operations_research_model_builderPINVOKE {
       Row row = m.Rows[r];
       string e = Expr(row.Vars.Zip(row.Coeffs));
       string bounds = row.Lb == row.Ub ? $"{e} = {Num(row.Ub)}" : double.IsInfinity(row.Lb) ? $"{e} <= {Num(row.Ub)}" : double.IsInfinity(row.Ub) ? $"{e} >= {Num(row.Lb)}" : $"{Num(row.Lb)} <= {e} <= {Num(row.Ub)}";
-      sb.AppendLine($" {RowName(m, r, obfuscate)}: {bounds}");
+      string indicator = row.Enforced ? $"{VarName(m, row.Indicator, obfuscate)} = {(row.IndicatorValue ? 1 : 0)} -> " : "";
+      sb.AppendLine($" {RowName(m, r, obfuscate)}: {indicator}{bounds}");
     }
     sb.AppendLine("Bounds");
     for (int v = 0; v < m.Vars.Count; ++v) sb.AppendLine($" {Num(m.Vars[v].Lb)} <= {VarName(m, v, obfuscate)} <= {Num(m.Vars[v].Ub)}");
@@ -379,8 +389,14 @@ internal static partial class operations_research_model_builderPINVOKE {
           m.Offset = offset;
           break;
         case "subject to": {
-          string[] parts = body.Replace("<=", "\u2264").Replace(">=", "\u2265").Split('\u2264', '\u2265', '=');
           var row = new Row { Name = name };
+          int arrow = body.IndexOf("->");
+          if (arrow >= 0) {
+            string[] indicator = body.Substring(0, arrow).Split('=');
+            (row.Enforced, row.Indicator, row.IndicatorValue) = (true, Col(indicator[0].Trim()), Parse(indicator[1].Trim()) == 1);
+            body = body.Substring(arrow + 2);
+          }
+          string[] parts = body.Replace("<=", "\u2264").Replace(">=", "\u2265").Split('\u2264', '\u2265', '=');
           if (parts.Length == 3) {
             row.Lb = Parse(parts[0].Trim());
             row.Ub = Parse(parts[2].Trim());

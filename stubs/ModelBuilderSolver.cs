@@ -1,5 +1,5 @@
 // Stand-in for the native linear solver behind the model builder: a dense two-phase simplex over bounded
-// variables, and depth-first branch and bound for integer variables.
+// variables, and depth-first branch and bound for integer variables and the indicators of enforced constraints.
 namespace Google.OrTools.ModelBuilder {
 using System;
 using System.Collections.Generic;
@@ -71,12 +71,18 @@ internal static partial class operations_research_model_builderPINVOKE {
     s.Model = Copy(M(model));
     s.HasResponse = true;
     s.Best = null;
+    s.Interrupted = false;
     s.Clock.Restart();
     if (!ModelSolverHelper_SolverIsSupported(self)) {
       s.Status = SolveStatus.SOLVER_TYPE_UNAVAILABLE;
       return;
     }
     Model m = s.Model;
+    // An indicator must be an integer variable within [0, 1].
+    if (m.Rows.Any(r => r.Enforced && (r.Indicator < 0 || r.Indicator >= m.Vars.Count || !m.Vars[r.Indicator].Integer || m.Vars[r.Indicator].Lb < 0 || m.Vars[r.Indicator].Ub > 1))) {
+      s.Status = SolveStatus.MODEL_INVALID;
+      return;
+    }
     s.Log($"Solving {m.Name} with {s.Name}: {m.Vars.Count} variables, {m.Rows.Count} constraints");
     double sign = m.Maximize ? -1 : 1;
     double incumbent = double.PositiveInfinity;
@@ -91,8 +97,15 @@ internal static partial class operations_research_model_builderPINVOKE {
       if (lp.Status != SolveStatus.OPTIMAL) { complete &= lp.Status == SolveStatus.INFEASIBLE; continue; }
       if (sign * lp.Objective >= incumbent - 1e-9) continue;
       int branch = -1;
+      double down = 0;
       for (int j = 0; j < m.Vars.Count; ++j) {
-        if (m.Vars[j].Integer && Math.Abs(lp.Values[j] - Math.Round(lp.Values[j])) > 1e-6) { branch = j; break; }
+        if (m.Vars[j].Integer && Math.Abs(lp.Values[j] - Math.Round(lp.Values[j])) > 1e-6) { branch = j; down = Math.Floor(lp.Values[j]); break; }
+      }
+      // An enforced row that the solution breaks while its indicator is free and at the indicator value
+      // splits the node on that indicator.
+      foreach (Row r in m.Rows.Where(r => r.Enforced && branch < 0 && lb[r.Indicator] < ub[r.Indicator])) {
+        double activity = r.Vars.Zip(r.Coeffs).Sum(t => t.Second * lp.Values[t.First]);
+        if (Math.Round(lp.Values[r.Indicator]) == (r.IndicatorValue ? 1 : 0) && (activity > r.Ub + 1e-6 || activity < r.Lb - 1e-6)) branch = r.Indicator;
       }
       if (branch < 0) {
         for (int j = 0; j < m.Vars.Count; ++j) if (m.Vars[j].Integer) lp.Values[j] = Math.Round(lp.Values[j]);
@@ -102,8 +115,8 @@ internal static partial class operations_research_model_builderPINVOKE {
         continue;
       }
       double[] downUb = (double[])ub.Clone(), upLb = (double[])lb.Clone();
-      downUb[branch] = Math.Floor(lp.Values[branch]);
-      upLb[branch] = Math.Ceiling(lp.Values[branch]);
+      downUb[branch] = down;
+      upLb[branch] = down + 1;
       stack.Push((upLb, ub));
       stack.Push((lb, downUb));
     }
@@ -145,7 +158,8 @@ internal static partial class operations_research_model_builderPINVOKE {
     }
     for (int k = 0; k < m.Rows.Count; ++k) {
       Row r = m.Rows[k];
-      if (r.Enforced) continue;
+      // An enforced row holds where the node fixes its indicator at the indicator value.
+      if (r.Enforced && !(lb[r.Indicator] == ub[r.Indicator] && ub[r.Indicator] == (r.IndicatorValue ? 1 : 0))) continue;
       var a = new Dictionary<int, double>();
       double constant = 0;
       for (int t = 0; t < r.Vars.Count; ++t) {

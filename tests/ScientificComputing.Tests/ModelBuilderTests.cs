@@ -71,6 +71,7 @@ public class ModelBuilderTests {
     for (int c = 0; c < a.ConstraintsCount(); ++c) {
       Assert.Equal((a.ConstraintName(c), a.ConstraintLowerBound(c), a.ConstraintUpperBound(c)), (b.ConstraintName(c), b.ConstraintLowerBound(c), b.ConstraintUpperBound(c)));
       Assert.Equal(a.ConstraintCoefficients(c), b.ConstraintCoefficients(c));
+      Assert.Equal((a.IsEnforcedConstraint(c), a.EnforcedIndicatorVariableIndex(c), a.EnforcedIndicatorValue(c)), (b.IsEnforcedConstraint(c), b.EnforcedIndicatorVariableIndex(c), b.EnforcedIndicatorValue(c)));
     }
   }
 
@@ -79,6 +80,12 @@ public class ModelBuilderTests {
     var model = Lp();
     model.SetVarIntegrality(1, true);
     model.SetConstraintLowerBound(1, -2);
+    int e = model.AddEnforcedLinearConstraint();
+    model.SetEnforcedIndicatorVariableIndex(e, 1);
+    model.SetEnforcedIndicatorValue(e, false);
+    model.SetEnforcedConstraintName(e, "c2");
+    model.AddEnforcedConstraintTerm(e, 0, 1);
+    model.SetEnforcedConstraintUpperBound(e, 3);
     foreach (Func<ModelBuilderHelper, bool> import in new Func<ModelBuilderHelper, bool>[] {
         m => m.ImportFromMpsString(model.ExportToMpsString(false)),
         m => m.ImportFromLpString(model.ExportToLpString(false)) }) {
@@ -89,13 +96,10 @@ public class ModelBuilderTests {
     Assert.DoesNotContain("c0", model.ExportToMpsString(true));
 
     string file = Path.GetTempFileName();
-    int e = model.AddEnforcedLinearConstraint();
-    model.SetEnforcedIndicatorVariableIndex(e, 1);
     Assert.True(model.WriteModelToProtoFile(file));
     var fromFile = new ModelBuilderHelper();
     Assert.True(fromFile.ReadModelFromProtoFile(file));
     AssertSameModel(model, fromFile);
-    Assert.Equal(1, fromFile.EnforcedIndicatorVariableIndex(e));
     File.Delete(file);
 
     var copy = new ModelBuilderHelper();
@@ -122,7 +126,11 @@ public class ModelBuilderTests {
 
   private class Lines : MbLogCallback {
     public List<string> Received = new List<string>();
-    public override void NewMessage(string message) => Received.Add(message);
+    public ModelSolverHelper Interrupts;
+    public override void NewMessage(string message) {
+      Received.Add(message);
+      Interrupts?.InterruptSolve();
+    }
   }
 
   [Fact]
@@ -158,6 +166,33 @@ public class ModelBuilderTests {
     solver.Solve(model);
     Assert.Equal(SolveStatus.INFEASIBLE, solver.Status());
     Assert.False(solver.HasSolution());
+
+    // max x + 8y, x in [0, 10], y binary, y = 1 -> x <= 3: optimum x = 3, y = 1, objective 11.
+    var enforced = new ModelBuilderHelper();
+    int x = enforced.AddVar(), y = enforced.AddVar();
+    enforced.SetVarUpperBound(x, 10);
+    enforced.SetVarUpperBound(y, 1);
+    enforced.SetVarObjectiveCoefficient(x, 1);
+    enforced.SetVarObjectiveCoefficient(y, 8);
+    enforced.SetMaximize(true);
+    int e = enforced.AddEnforcedLinearConstraint();
+    enforced.SetEnforcedIndicatorVariableIndex(e, y);
+    enforced.AddEnforcedConstraintTerm(e, x, 1);
+    enforced.SetEnforcedConstraintUpperBound(e, 3);
+    solver.Solve(enforced);
+    Assert.Equal(SolveStatus.MODEL_INVALID, solver.Status());
+    enforced.SetVarIntegrality(y, true);
+    solver.Solve(enforced);
+    Assert.Equal(SolveStatus.OPTIMAL, solver.Status());
+    Assert.Equal(11, solver.ObjectiveValue(), 6);
+    Assert.Equal((3.0, 1.0), (solver.VariableValue(x), solver.VariableValue(y)));
+
+    lines.Interrupts = solver;
+    solver.Solve(enforced);
+    Assert.Equal(SolveStatus.CANCELLED_BY_USER, solver.Status());
+    lines.Interrupts = null;
+    solver.Solve(enforced);
+    Assert.Equal(SolveStatus.OPTIMAL, solver.Status());
 
     var unknown = new ModelSolverHelper("nonesuch");
     Assert.False(unknown.SolverIsSupported());

@@ -77,6 +77,7 @@ public class SolverObjectsTests {
     Assert.NotEqual(ModelVisitor.kSumEqual, ModelVisitor.kSumLessOrEqual);
     Assert.Equal("LightElement", RoutingModelVisitor.kLightElement);
     Assert.NotEqual(RoutingModelVisitor.kLightElement, RoutingModelVisitor.kLightElement2);
+    Assert.Equal("RoutingModelVisitor", new RoutingModelVisitor().ToString());
 
     var solver = new Solver("visit");
     var pack = new Pack(solver, new IntVarVector(new[] { solver.MakeIntVar(0, 1, "x") }), 2);
