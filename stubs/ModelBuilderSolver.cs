@@ -53,11 +53,10 @@ internal static partial class operations_research_model_builderPINVOKE {
   public static double ModelSolverHelper_VariableValue(HandleRef self, int i) => S(self).Best?.Values[i] ?? double.NaN;
   public static double ModelSolverHelper_ReducedCost(HandleRef self, int i) => S(self).Best?.ReducedCosts[i] ?? double.NaN;
   public static double ModelSolverHelper_DualValue(HandleRef self, int i) => S(self).Best?.Duals[i] ?? double.NaN;
+  private static double Activity(Row r, double[] values) => r.Vars.Zip(r.Coeffs).Sum(t => t.Second * values[t.First]);
   public static double ModelSolverHelper_Activity(HandleRef self, int c) {
     SolverState s = S(self);
-    if (s.Best == null) return double.NaN;
-    Row r = s.Model.Rows[c];
-    return r.Vars.Zip(r.Coeffs).Sum(t => t.Second * s.Best.Values[t.First]);
+    return s.Best == null ? double.NaN : Activity(s.Model.Rows[c], s.Best.Values);
   }
   public static string ModelSolverHelper_StatusString(HandleRef self) => S(self).Status.ToString();
   public static double ModelSolverHelper_WallTime(HandleRef self) => S(self).Wall;
@@ -103,9 +102,11 @@ internal static partial class operations_research_model_builderPINVOKE {
       }
       // An enforced row that the solution breaks while its indicator is free and at the indicator value
       // splits the node on that indicator.
-      foreach (Row r in m.Rows.Where(r => r.Enforced && branch < 0 && lb[r.Indicator] < ub[r.Indicator])) {
-        double activity = r.Vars.Zip(r.Coeffs).Sum(t => t.Second * lp.Values[t.First]);
-        if (Math.Round(lp.Values[r.Indicator]) == (r.IndicatorValue ? 1 : 0) && (activity > r.Ub + 1e-6 || activity < r.Lb - 1e-6)) branch = r.Indicator;
+      for (int k = 0; k < m.Rows.Count && branch < 0; ++k) {
+        Row r = m.Rows[k];
+        if (!r.Enforced || lb[r.Indicator] == ub[r.Indicator] || Math.Round(lp.Values[r.Indicator]) != (r.IndicatorValue ? 1 : 0)) continue;
+        double activity = Activity(r, lp.Values);
+        if (activity > r.Ub + 1e-6 || activity < r.Lb - 1e-6) branch = r.Indicator;
       }
       if (branch < 0) {
         for (int j = 0; j < m.Vars.Count; ++j) if (m.Vars[j].Integer) lp.Values[j] = Math.Round(lp.Values[j]);
