@@ -171,15 +171,20 @@ namespace Google.OrTools.PDLP {
       // the other. When other has neither, this message keeps whichever criteria it already had.
       switch (other.OptimalityCriteriaCase) {
         case OptimalityCriteriaOneofCase.SimpleOptimalityCriteria:
-          // Unlike the nested messages of PrimalDualHybridGradientParams, the chosen criteria are
-          // replaced by a copy of other's, not merged field by field. If this message had simple
-          // criteria with only the absolute epsilon set, and other's simple criteria set only the
-          // relative one, the result carries only the relative one. Cloning keeps later edits to
-          // other from showing up here.
-          SimpleOptimalityCriteria = other.SimpleOptimalityCriteria.Clone();
+          // Like the nested messages of PrimalDualHybridGradientParams, the chosen criteria are
+          // merged field by field. If this message had simple criteria with only the absolute
+          // epsilon set, and other's simple criteria set only the relative one, the result carries
+          // both. The getter returns null when another case is stored now, so a new message is made.
+          if (SimpleOptimalityCriteria == null) {
+            SimpleOptimalityCriteria = new global::Google.OrTools.PDLP.TerminationCriteria.Types.SimpleOptimalityCriteria();
+          }
+          SimpleOptimalityCriteria.MergeFrom(other.SimpleOptimalityCriteria);
           break;
         case OptimalityCriteriaOneofCase.DetailedOptimalityCriteria:
-          DetailedOptimalityCriteria = other.DetailedOptimalityCriteria.Clone();
+          if (DetailedOptimalityCriteria == null) {
+            DetailedOptimalityCriteria = new global::Google.OrTools.PDLP.TerminationCriteria.Types.DetailedOptimalityCriteria();
+          }
+          DetailedOptimalityCriteria.MergeFrom(other.DetailedOptimalityCriteria);
           break;
       }
 
