@@ -49,8 +49,7 @@ public class Action : BaseObject {
   }
 
   public override string ToString() {
-    string ret = (SwigDerivedClassHasMethod("ToString", swigMethodTypes0)) ? operations_research_constraint_solverPINVOKE.Action_ToStringSwigExplicitAction(swigCPtr) : operations_research_constraint_solverPINVOKE.Action_ToString(swigCPtr);
-    return ret;
+    return (SwigDerivedClassHasMethod("ToString", swigMethodTypes0)) ? operations_research_constraint_solverPINVOKE.Action_ToStringSwigExplicitAction(swigCPtr) : operations_research_constraint_solverPINVOKE.Action_ToString(swigCPtr);
   }
 
   /// <summary>

@@ -62,13 +62,11 @@ public class AlternativeNodeIterator : IDisposable {
   }
 
   public bool Next() {
-    bool ret = operations_research_constraint_solverPINVOKE.AlternativeNodeIterator_Next(swigCPtr);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.AlternativeNodeIterator_Next(swigCPtr);
   }
 
   public int GetValue() {
-    int ret = operations_research_constraint_solverPINVOKE.AlternativeNodeIterator_GetValue(swigCPtr);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.AlternativeNodeIterator_GetValue(swigCPtr);
   }
 
 }

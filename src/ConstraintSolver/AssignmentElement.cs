@@ -74,8 +74,7 @@ public class AssignmentElement : IDisposable {
   }
 
   public bool Activated() {
-    bool ret = operations_research_constraint_solverPINVOKE.AssignmentElement_Activated(swigCPtr);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.AssignmentElement_Activated(swigCPtr);
   }
 
 }

@@ -77,8 +77,7 @@ public class OptimizeVar : ObjectiveMonitor {
   }
 
   public long Best() {
-    long ret = operations_research_constraint_solverPINVOKE.OptimizeVar_Best(swigCPtr);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.OptimizeVar_Best(swigCPtr);
   }
 
   public IntVar Var() {

@@ -165,8 +165,7 @@ public class Pack : Constraint {
   }
 
   public bool IsUndecided(int var_index, int bin_index) {
-    bool ret = operations_research_constraint_solverPINVOKE.Pack_IsUndecided(swigCPtr, var_index, bin_index);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.Pack_IsUndecided(swigCPtr, var_index, bin_index);
   }
 
   public void SetImpossible(int var_index, int bin_index) {
@@ -178,13 +177,11 @@ public class Pack : Constraint {
   }
 
   public bool IsAssignedStatusKnown(int var_index) {
-    bool ret = operations_research_constraint_solverPINVOKE.Pack_IsAssignedStatusKnown(swigCPtr, var_index);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.Pack_IsAssignedStatusKnown(swigCPtr, var_index);
   }
 
   public bool IsPossible(int var_index, int bin_index) {
-    bool ret = operations_research_constraint_solverPINVOKE.Pack_IsPossible(swigCPtr, var_index, bin_index);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.Pack_IsPossible(swigCPtr, var_index, bin_index);
   }
 
   /// <summary>

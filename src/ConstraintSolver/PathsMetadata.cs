@@ -61,23 +61,19 @@ public class PathsMetadata : IDisposable {
   }
 
   public bool IsStart(long node) {
-    bool ret = operations_research_constraint_solverPINVOKE.PathsMetadata_IsStart(swigCPtr, node);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.PathsMetadata_IsStart(swigCPtr, node);
   }
 
   public bool IsEnd(long node) {
-    bool ret = operations_research_constraint_solverPINVOKE.PathsMetadata_IsEnd(swigCPtr, node);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.PathsMetadata_IsEnd(swigCPtr, node);
   }
 
   public int GetPath(long start_or_end_node) {
-    int ret = operations_research_constraint_solverPINVOKE.PathsMetadata_GetPath(swigCPtr, start_or_end_node);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.PathsMetadata_GetPath(swigCPtr, start_or_end_node);
   }
 
   public int NumPaths() {
-    int ret = operations_research_constraint_solverPINVOKE.PathsMetadata_NumPaths(swigCPtr);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.PathsMetadata_NumPaths(swigCPtr);
   }
 
   /// <summary>
@@ -107,13 +103,11 @@ public class PathsMetadata : IDisposable {
   }
 
   public long Start(int path) {
-    long ret = operations_research_constraint_solverPINVOKE.PathsMetadata_Start(swigCPtr, path);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.PathsMetadata_Start(swigCPtr, path);
   }
 
   public long End(int path) {
-    long ret = operations_research_constraint_solverPINVOKE.PathsMetadata_End(swigCPtr, path);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.PathsMetadata_End(swigCPtr, path);
   }
 
   /// <summary>

@@ -101,8 +101,7 @@ public class PropagationBaseObject : BaseObject {
   }
 
   public bool HasName() {
-    bool ret = operations_research_constraint_solverPINVOKE.PropagationBaseObject_HasName(swigCPtr);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.PropagationBaseObject_HasName(swigCPtr);
   }
 
   public virtual string BaseName() {

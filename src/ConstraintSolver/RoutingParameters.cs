@@ -50,8 +50,7 @@ public class RoutingParameters : IDisposable {
       operations_research_constraint_solverPINVOKE.RoutingParameters_use_light_propagation_set(swigCPtr, value);
     } 
     get {
-      bool ret = operations_research_constraint_solverPINVOKE.RoutingParameters_use_light_propagation_get(swigCPtr);
-      return ret;
+      return operations_research_constraint_solverPINVOKE.RoutingParameters_use_light_propagation_get(swigCPtr);
     } 
   }
 
@@ -60,8 +59,7 @@ public class RoutingParameters : IDisposable {
       operations_research_constraint_solverPINVOKE.RoutingParameters_cache_callbacks_set(swigCPtr, value);
     } 
     get {
-      bool ret = operations_research_constraint_solverPINVOKE.RoutingParameters_cache_callbacks_get(swigCPtr);
-      return ret;
+      return operations_research_constraint_solverPINVOKE.RoutingParameters_cache_callbacks_get(swigCPtr);
     } 
   }
 
@@ -70,8 +68,7 @@ public class RoutingParameters : IDisposable {
       operations_research_constraint_solverPINVOKE.RoutingParameters_max_cache_size_set(swigCPtr, value);
     } 
     get {
-      long ret = operations_research_constraint_solverPINVOKE.RoutingParameters_max_cache_size_get(swigCPtr);
-      return ret;
+      return operations_research_constraint_solverPINVOKE.RoutingParameters_max_cache_size_get(swigCPtr);
     } 
   }
 

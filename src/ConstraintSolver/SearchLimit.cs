@@ -16,13 +16,11 @@ public class SearchLimit : SearchMonitor {
   }
 
   public bool IsCrossed() {
-    bool ret = operations_research_constraint_solverPINVOKE.SearchLimit_IsCrossed(swigCPtr);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.SearchLimit_IsCrossed(swigCPtr);
   }
 
   public bool Check() {
-    bool ret = operations_research_constraint_solverPINVOKE.SearchLimit_Check(swigCPtr);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.SearchLimit_Check(swigCPtr);
   }
 
   /// <summary>
@@ -49,8 +47,7 @@ public class SearchLimit : SearchMonitor {
   /// </summary>
   public virtual SearchLimit MakeClone() {
     global::System.IntPtr cPtr = operations_research_constraint_solverPINVOKE.SearchLimit_MakeClone(swigCPtr);
-    SearchLimit ret = (cPtr == global::System.IntPtr.Zero) ? null : new SearchLimit(cPtr, false);
-    return ret;
+    return (cPtr == global::System.IntPtr.Zero) ? null : new SearchLimit(cPtr, false);
   }
 
   /// <summary>

@@ -134,13 +134,11 @@ public class SearchMonitor : BaseObject {
   /// the engine as is.
   /// </summary>
   public virtual bool AcceptSolution() {
-    bool ret = (SwigDerivedClassHasMethod("AcceptSolution", swigMethodTypes13)) ? operations_research_constraint_solverPINVOKE.SearchMonitor_AcceptSolutionSwigExplicitSearchMonitor(swigCPtr) : operations_research_constraint_solverPINVOKE.SearchMonitor_AcceptSolution(swigCPtr);
-    return ret;
+    return (SwigDerivedClassHasMethod("AcceptSolution", swigMethodTypes13)) ? operations_research_constraint_solverPINVOKE.SearchMonitor_AcceptSolutionSwigExplicitSearchMonitor(swigCPtr) : operations_research_constraint_solverPINVOKE.SearchMonitor_AcceptSolution(swigCPtr);
   }
 
   public virtual bool AtSolution() {
-    bool ret = (SwigDerivedClassHasMethod("AtSolution", swigMethodTypes14)) ? operations_research_constraint_solverPINVOKE.SearchMonitor_AtSolutionSwigExplicitSearchMonitor(swigCPtr) : operations_research_constraint_solverPINVOKE.SearchMonitor_AtSolution(swigCPtr);
-    return ret;
+    return (SwigDerivedClassHasMethod("AtSolution", swigMethodTypes14)) ? operations_research_constraint_solverPINVOKE.SearchMonitor_AtSolutionSwigExplicitSearchMonitor(swigCPtr) : operations_research_constraint_solverPINVOKE.SearchMonitor_AtSolution(swigCPtr);
   }
 
   public virtual void NoMoreSolutions() {
@@ -148,13 +146,11 @@ public class SearchMonitor : BaseObject {
   }
 
   public virtual bool AtLocalOptimum() {
-    bool ret = (SwigDerivedClassHasMethod("AtLocalOptimum", swigMethodTypes16)) ? operations_research_constraint_solverPINVOKE.SearchMonitor_AtLocalOptimumSwigExplicitSearchMonitor(swigCPtr) : operations_research_constraint_solverPINVOKE.SearchMonitor_AtLocalOptimum(swigCPtr);
-    return ret;
+    return (SwigDerivedClassHasMethod("AtLocalOptimum", swigMethodTypes16)) ? operations_research_constraint_solverPINVOKE.SearchMonitor_AtLocalOptimumSwigExplicitSearchMonitor(swigCPtr) : operations_research_constraint_solverPINVOKE.SearchMonitor_AtLocalOptimum(swigCPtr);
   }
 
   public virtual bool AcceptDelta(Assignment delta, Assignment deltadelta) {
-    bool ret = (SwigDerivedClassHasMethod("AcceptDelta", swigMethodTypes17)) ? operations_research_constraint_solverPINVOKE.SearchMonitor_AcceptDeltaSwigExplicitSearchMonitor(swigCPtr, Assignment.getCPtr(delta), Assignment.getCPtr(deltadelta)) : operations_research_constraint_solverPINVOKE.SearchMonitor_AcceptDelta(swigCPtr, Assignment.getCPtr(delta), Assignment.getCPtr(deltadelta));
-    return ret;
+    return (SwigDerivedClassHasMethod("AcceptDelta", swigMethodTypes17)) ? operations_research_constraint_solverPINVOKE.SearchMonitor_AcceptDeltaSwigExplicitSearchMonitor(swigCPtr, Assignment.getCPtr(delta), Assignment.getCPtr(deltadelta)) : operations_research_constraint_solverPINVOKE.SearchMonitor_AcceptDelta(swigCPtr, Assignment.getCPtr(delta), Assignment.getCPtr(deltadelta));
   }
 
   public virtual void AcceptNeighbor() {
@@ -166,8 +162,7 @@ public class SearchMonitor : BaseObject {
   }
 
   public virtual bool IsUncheckedSolutionLimitReached() {
-    bool ret = (SwigDerivedClassHasMethod("IsUncheckedSolutionLimitReached", swigMethodTypes20)) ? operations_research_constraint_solverPINVOKE.SearchMonitor_IsUncheckedSolutionLimitReachedSwigExplicitSearchMonitor(swigCPtr) : operations_research_constraint_solverPINVOKE.SearchMonitor_IsUncheckedSolutionLimitReached(swigCPtr);
-    return ret;
+    return (SwigDerivedClassHasMethod("IsUncheckedSolutionLimitReached", swigMethodTypes20)) ? operations_research_constraint_solverPINVOKE.SearchMonitor_IsUncheckedSolutionLimitReachedSwigExplicitSearchMonitor(swigCPtr) : operations_research_constraint_solverPINVOKE.SearchMonitor_IsUncheckedSolutionLimitReached(swigCPtr);
   }
 
   public virtual void PeriodicCheck() {
@@ -179,8 +174,7 @@ public class SearchMonitor : BaseObject {
   /// wrapper exposes for the no-progress case.
   /// </summary>
   public virtual int ProgressPercent() {
-    int ret = (SwigDerivedClassHasMethod("ProgressPercent", swigMethodTypes22)) ? operations_research_constraint_solverPINVOKE.SearchMonitor_ProgressPercentSwigExplicitSearchMonitor(swigCPtr) : operations_research_constraint_solverPINVOKE.SearchMonitor_ProgressPercent(swigCPtr);
-    return ret;
+    return (SwigDerivedClassHasMethod("ProgressPercent", swigMethodTypes22)) ? operations_research_constraint_solverPINVOKE.SearchMonitor_ProgressPercentSwigExplicitSearchMonitor(swigCPtr) : operations_research_constraint_solverPINVOKE.SearchMonitor_ProgressPercent(swigCPtr);
   }
 
   public virtual void Accept(ModelVisitor visitor) {

@@ -82,13 +82,11 @@ public class UnsortedNullableRevBitset : IDisposable {
   /// directly.
   /// </summary>
   public int ActiveWordSize() {
-    int ret = operations_research_constraint_solverPINVOKE.UnsortedNullableRevBitset_ActiveWordSize(swigCPtr);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.UnsortedNullableRevBitset_ActiveWordSize(swigCPtr);
   }
 
   public bool Empty() {
-    bool ret = operations_research_constraint_solverPINVOKE.UnsortedNullableRevBitset_Empty(swigCPtr);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.UnsortedNullableRevBitset_Empty(swigCPtr);
   }
 
   /// <summary>
@@ -101,21 +99,18 @@ public class UnsortedNullableRevBitset : IDisposable {
   }
 
   public long BitSize() {
-    long ret = operations_research_constraint_solverPINVOKE.UnsortedNullableRevBitset_BitSize(swigCPtr);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.UnsortedNullableRevBitset_BitSize(swigCPtr);
   }
 
   public long WordSize() {
-    long ret = operations_research_constraint_solverPINVOKE.UnsortedNullableRevBitset_WordSize(swigCPtr);
-    return ret;
+    return operations_research_constraint_solverPINVOKE.UnsortedNullableRevBitset_WordSize(swigCPtr);
   }
 
   /// <summary>
   /// The returned wrapper has no Dispose and never frees the native set it points to.
   /// </summary>
   public SWIGTYPE_p_operations_research__RevIntSetT_int_t ActiveWords() {
-    SWIGTYPE_p_operations_research__RevIntSetT_int_t ret = new SWIGTYPE_p_operations_research__RevIntSetT_int_t(operations_research_constraint_solverPINVOKE.UnsortedNullableRevBitset_ActiveWords(swigCPtr), false);
-    return ret;
+    return new SWIGTYPE_p_operations_research__RevIntSetT_int_t(operations_research_constraint_solverPINVOKE.UnsortedNullableRevBitset_ActiveWords(swigCPtr), false);
   }
 }
 

@@ -85,15 +85,13 @@ public class BaseLNS : IntVarLocalSearchOperator {
   }
 
   public virtual bool NextFragment(CpIntVector fragment) {
-    bool ret = operations_research_constraint_solverPINVOKE.BaseLNS_NextFragment(swigCPtr, CpIntVector.getCPtr(fragment));
-    return ret;
+    return operations_research_constraint_solverPINVOKE.BaseLNS_NextFragment(swigCPtr, CpIntVector.getCPtr(fragment));
   }
 
   protected virtual bool MakeOneNeighbor() {
     // Uses the same explicit-base rule as InitFragments, so a base call from an override does not
     // loop back through the director.
-    bool ret = (SwigDerivedClassHasMethod("MakeOneNeighbor", swigMethodTypes6)) ? operations_research_constraint_solverPINVOKE.BaseLNS_MakeOneNeighborSwigExplicitBaseLNS(swigCPtr) : operations_research_constraint_solverPINVOKE.BaseLNS_MakeOneNeighbor(swigCPtr);
-    return ret;
+    return (SwigDerivedClassHasMethod("MakeOneNeighbor", swigMethodTypes6)) ? operations_research_constraint_solverPINVOKE.BaseLNS_MakeOneNeighborSwigExplicitBaseLNS(swigCPtr) : operations_research_constraint_solverPINVOKE.BaseLNS_MakeOneNeighbor(swigCPtr);
   }
 
   private void SwigDirectorConnect() {
@@ -228,50 +226,43 @@ public class SolverParameters : global::System.IDisposable {
   /// </summary>
   public static int kDefaultTrailCompression {
     get {
-      int ret = operations_research_constraint_solverPINVOKE.SolverParameters_kDefaultTrailCompression_get();
-      return ret;
+      return operations_research_constraint_solverPINVOKE.SolverParameters_kDefaultTrailCompression_get();
     } 
   }
 
   public static int kDefaultTrailBlockSize {
     get {
-      int ret = operations_research_constraint_solverPINVOKE.SolverParameters_kDefaultTrailBlockSize_get();
-      return ret;
+      return operations_research_constraint_solverPINVOKE.SolverParameters_kDefaultTrailBlockSize_get();
     } 
   }
 
   public static int kDefaultArraySplitSize {
     get {
-      int ret = operations_research_constraint_solverPINVOKE.SolverParameters_kDefaultArraySplitSize_get();
-      return ret;
+      return operations_research_constraint_solverPINVOKE.SolverParameters_kDefaultArraySplitSize_get();
     } 
   }
 
   public static bool kDefaultNameStoring {
     get {
-      bool ret = operations_research_constraint_solverPINVOKE.SolverParameters_kDefaultNameStoring_get();
-      return ret;
+      return operations_research_constraint_solverPINVOKE.SolverParameters_kDefaultNameStoring_get();
     } 
   }
 
   public static int kDefaultProfileLevel {
     get {
-      int ret = operations_research_constraint_solverPINVOKE.SolverParameters_kDefaultProfileLevel_get();
-      return ret;
+      return operations_research_constraint_solverPINVOKE.SolverParameters_kDefaultProfileLevel_get();
     } 
   }
 
   public static int kDefaultTraceLevel {
     get {
-      int ret = operations_research_constraint_solverPINVOKE.SolverParameters_kDefaultTraceLevel_get();
-      return ret;
+      return operations_research_constraint_solverPINVOKE.SolverParameters_kDefaultTraceLevel_get();
     } 
   }
 
   public static bool kDefaultNameAllVariables {
     get {
-      bool ret = operations_research_constraint_solverPINVOKE.SolverParameters_kDefaultNameAllVariables_get();
-      return ret;
+      return operations_research_constraint_solverPINVOKE.SolverParameters_kDefaultNameAllVariables_get();
     } 
   }
 
@@ -286,8 +277,7 @@ public class SolverParameters : global::System.IDisposable {
       operations_research_constraint_solverPINVOKE.SolverParameters_compress_trail_set(swigCPtr, value);
     } 
     get {
-      int ret = operations_research_constraint_solverPINVOKE.SolverParameters_compress_trail_get(swigCPtr);
-      return ret;
+      return operations_research_constraint_solverPINVOKE.SolverParameters_compress_trail_get(swigCPtr);
     } 
   }
 
@@ -296,8 +286,7 @@ public class SolverParameters : global::System.IDisposable {
       operations_research_constraint_solverPINVOKE.SolverParameters_trail_block_size_set(swigCPtr, value);
     } 
     get {
-      int ret = operations_research_constraint_solverPINVOKE.SolverParameters_trail_block_size_get(swigCPtr);
-      return ret;
+      return operations_research_constraint_solverPINVOKE.SolverParameters_trail_block_size_get(swigCPtr);
     } 
   }
 
@@ -306,8 +295,7 @@ public class SolverParameters : global::System.IDisposable {
       operations_research_constraint_solverPINVOKE.SolverParameters_array_split_size_set(swigCPtr, value);
     } 
     get {
-      int ret = operations_research_constraint_solverPINVOKE.SolverParameters_array_split_size_get(swigCPtr);
-      return ret;
+      return operations_research_constraint_solverPINVOKE.SolverParameters_array_split_size_get(swigCPtr);
     } 
   }
 
@@ -316,8 +304,7 @@ public class SolverParameters : global::System.IDisposable {
       operations_research_constraint_solverPINVOKE.SolverParameters_store_names_set(swigCPtr, value);
     } 
     get {
-      bool ret = operations_research_constraint_solverPINVOKE.SolverParameters_store_names_get(swigCPtr);
-      return ret;
+      return operations_research_constraint_solverPINVOKE.SolverParameters_store_names_get(swigCPtr);
     } 
   }
 
@@ -326,8 +313,7 @@ public class SolverParameters : global::System.IDisposable {
       operations_research_constraint_solverPINVOKE.SolverParameters_profile_level_set(swigCPtr, value);
     } 
     get {
-      int ret = operations_research_constraint_solverPINVOKE.SolverParameters_profile_level_get(swigCPtr);
-      return ret;
+      return operations_research_constraint_solverPINVOKE.SolverParameters_profile_level_get(swigCPtr);
     } 
   }
 
@@ -336,8 +322,7 @@ public class SolverParameters : global::System.IDisposable {
       operations_research_constraint_solverPINVOKE.SolverParameters_trace_level_set(swigCPtr, value);
     } 
     get {
-      int ret = operations_research_constraint_solverPINVOKE.SolverParameters_trace_level_get(swigCPtr);
-      return ret;
+      return operations_research_constraint_solverPINVOKE.SolverParameters_trace_level_get(swigCPtr);
     } 
   }
 
@@ -346,8 +331,7 @@ public class SolverParameters : global::System.IDisposable {
       operations_research_constraint_solverPINVOKE.SolverParameters_name_all_variables_set(swigCPtr, value);
     } 
     get {
-      bool ret = operations_research_constraint_solverPINVOKE.SolverParameters_name_all_variables_get(swigCPtr);
-      return ret;
+      return operations_research_constraint_solverPINVOKE.SolverParameters_name_all_variables_get(swigCPtr);
     } 
   }
 
