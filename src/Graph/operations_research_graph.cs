@@ -1,5 +1,3 @@
-using Google.OrTools.Graph;
-
 namespace Google.OrTools.Graph
 {
     /// <summary>
